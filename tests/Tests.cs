@@ -8,9 +8,9 @@ public class IntegrationTests
 {
 	[Fact]
 	public void HostReadsTheSingleton() {
-		var instance = typeof(UnityAdsTracebackIntegration).GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static)!;
-		var integration = (NativeTracebackIntegration)instance.GetValue(null)!;
-		Assert.Same(integration, instance.GetValue(null));
+		var property = typeof(UnityAdsTracebackIntegration).GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static)!;
+		var integration = (NativeTracebackIntegration)property.GetValue(null)!;
+		Assert.Same(integration, property.GetValue(null));
 		Assert.Equal("unityads", integration.GetIntegrationName());
 		Assert.Equal(2, integration.GetDependencies().Length);
 	}
